@@ -26,5 +26,4 @@ public class Credits  : MonoBehaviour {
         GetComponent<AudioSource>().PlayOneShot(click);
 		credits.texture = credits_tex[1];
 	}
-	public void Main () {}
 }

@@ -28,5 +28,4 @@ public class Replay  : MonoBehaviour {
         GetComponent<AudioSource>().PlayOneShot(click);
 		replay.texture = replay_tex[1];
 	}
-	public void Main () {}
 }
