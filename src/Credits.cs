@@ -1,6 +1,5 @@
 using UnityEngine;
 
-[System.Serializable]
 public class Credits  : MonoBehaviour {
    public GUITexture credits;
    public Texture2D[] credits_tex;

@@ -1,6 +1,5 @@
 using UnityEngine;
 
-[System.Serializable]
 public class Replay  : MonoBehaviour {
    public GUITexture replay;
    public Texture2D[] replay_tex;
